@@ -92,6 +92,74 @@ namespace DiagTool
         delegate void myUICallBack_0();
         delegate void myUICallBack_1(object s);
         delegate void myUICallBack_2(object s, int i);
+
+        private void ZPLButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void EPLButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TCF_combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void TCF_text_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void SendProfile_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ShowDefaultSettingCHK_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void PrinterModel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void PasswordCHK_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void GraphicCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void BarCodeCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void OtherCombo4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBox20_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBox23_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBox29_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void EditPassword_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
     }
 
     class NetComm

@@ -309,6 +309,12 @@ namespace DiagTool
             public int bSoftwareHs;
         }
 
+        public struct _NetS
+        {
+            public string IP;
+            public int Port;
+        }
+
         /// <summary>
         /// Results of a Bluetooth scan. Name and MAC are parallel arrays, so entry i of each
         /// describes the same device. Total gives the count of valid entries, so read only indices
