@@ -1,10 +1,240 @@
 using System;
+using System.Globalization;
+using System.IO;
+using System.IO.Ports;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading.Tasks;
 
 namespace DiagTool
 {
     public partial class Parser
     {
+        public const int SEND_BLOCK = 64;
+        public const int INFINITE = 65536;
+
+        // The query each read sends first, by Form1._eInterface; its answer is thrown away.
+        static string[] InterFaceCmd = new string[]
+        {
+            "DIAGNOSTIC INTERFACE USB\r\n", "DIAGNOSTIC INTERFACE COM\r\n", "DIAGNOSTIC INTERFACE LPT\r\n", "DIAGNOSTIC INTERFACE NET\r\n"
+        };
+
+        // The serial values the printer reports, at the positions of Language.BaudRateSetTable,
+        // DataBitsTable, ParityTable and StopBitTable.
+        static string[] BaudRateTable = new string[] { "0", "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
+        static string[] DataBitsTable = new Language().DataBitsTable;
+        static string[] ParityTable = new Language().ParityTable;
+        static string[] StopBitTable = new Language().StopBitTable;
+
+        float PrinterDPI;
+        float PrinterMM_Dot;
+        public static int iWirelessDevType;
+
+        // The settings of each interface, handed over by the form before a command.
+        public _NetS NetSet;
+        public _RS232S RS232Set;
+        public string LPTName = "LPT1";
+        public string USBDevice = "/dev/usb/lp0";
+
+        NetComm Net = new NetComm();
+        Task<int> DeviceRead;
+        byte[] DeviceByte = new byte[1];
+
+        /// <summary>
+        /// Opens the port of the interface with its settings; the handle stands for the socket,
+        /// serial port or device file. (IntPtr)(-1) on any failure.
+        /// </summary>
+        IntPtr OpenPort(int InterFace)
+        {
+            object port;
+            try
+            {
+                switch ((Form1._eInterface)InterFace)
+                {
+                    case Form1._eInterface.INTERFACE_NET:
+                        Net.ClearNetBuffer();
+                        port = Net.OpenNetPort(NetSet);
+                        break;
+                    case Form1._eInterface.INTERFACE_COM:
+                        int[] Rates = new int[] { 2400, 4800, 9600, 19200, 38400, 57600, 115200 };
+                        StopBits[] Stops = new StopBits[] { StopBits.One, StopBits.OnePointFive, StopBits.Two };
+                        SerialPort Serial = new SerialPort(RS232Set.PortName, Rates[RS232Set.bBaudRate],
+                            (Parity)RS232Set.bParity, RS232Set.bByteSize == (int)_eDataBit.SET_BIT_7 ? 7 : 8, Stops[RS232Set.bStopBits]);
+                        Serial.RtsEnable = RS232Set.bHardwareHs == (int)_eHardShak.SET_HWS_RTS;
+                        bool RtsCts = RS232Set.bHardwareHs == (int)_eHardShak.SET_HWS_RTSCTS;
+                        bool XonXoff = RS232Set.bSoftwareHs == (int)_eSoftShak.SET_SWS_XONXOFF;
+                        Serial.Handshake = RtsCts ? (XonXoff ? Handshake.RequestToSendXOnXOff : Handshake.RequestToSend)
+                            : (XonXoff ? Handshake.XOnXOff : Handshake.None);
+                        Serial.ReadTimeout = 5000;
+                        Serial.Open();
+                        port = Serial;
+                        break;
+                    default:
+                        string Device = USBDevice;
+                        if (InterFace == (int)Form1._eInterface.INTERFACE_LPT)
+                        {
+                            int Lpt = Array.IndexOf(new Language().LPTStr, LPTName);
+                            Device = Lpt < 0 ? LPTName : "/dev/lp" + Lpt;
+                        }
+                        port = new FileStream(Device, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+                        break;
+                }
+            }
+            catch
+            {
+                port = null;
+            }
+            if (port == null)
+                return (IntPtr)(-1);
+            DeviceRead = null;
+            return GCHandle.ToIntPtr(GCHandle.Alloc(port));
+        }
+
+        void ClosePort(int InterFace, IntPtr handle)
+        {
+            if (handle == (IntPtr)(-1))
+                return;
+            GCHandle Port = GCHandle.FromIntPtr(handle);
+            if (Port.Target is Socket)
+                Net.CloseNetPort((Socket)Port.Target);
+            else
+                ((IDisposable)Port.Target).Dispose();
+            Port.Free();
+        }
+
+        /// <summary>
+        /// Writes length bytes of data, in SEND_BLOCK-byte pieces when block is true; false when a
+        /// write fails.
+        /// </summary>
+        bool SendCmd(IntPtr handle, int InterFace, byte[] data, UInt32 length, bool block)
+        {
+            object port = GCHandle.FromIntPtr(handle).Target;
+            int step = block ? SEND_BLOCK : (int)length;
+            try
+            {
+                for (int pos = 0; pos < length; pos += step)
+                {
+                    int n = Math.Min(step, (int)length - pos);
+                    if (port is Socket)
+                    {
+                        byte[] piece = new byte[n];
+                        Array.Copy(data, pos, piece, 0, n);
+                        if (!Net.NetSendData((Socket)port, piece, n))
+                            return false;
+                    }
+                    else if (port is SerialPort)
+                        ((SerialPort)port).Write(data, pos, n);
+                    else
+                    {
+                        ((Stream)port).Write(data, pos, n);
+                        ((Stream)port).Flush();
+                    }
+                }
+            }
+            catch
+            {
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Reads one byte into c[0] as the char of the same code; false when none comes within 5 s.
+        /// </summary>
+        bool ReadByte(IntPtr handle, int InterFace, ref char[] c)
+        {
+            object port = GCHandle.FromIntPtr(handle).Target;
+            try
+            {
+                if (port is Socket)
+                    return Net.NetReadData((Socket)port, ref c, 1) == 1;
+                if (port is SerialPort)
+                {
+                    c[0] = (char)((SerialPort)port).ReadByte();
+                    return true;
+                }
+                // A device read that times out stays pending and serves the next call.
+                if (DeviceRead == null)
+                    DeviceRead = ((Stream)port).ReadAsync(DeviceByte, 0, 1);
+                if (!DeviceRead.Wait(5000))
+                    return false;
+                int n = DeviceRead.Result;
+                DeviceRead = null;
+                c[0] = (char)DeviceByte[0];
+                return n == 1;
+            }
+            catch
+            {
+                DeviceRead = null;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Sends Cmd and then DataLen bytes of Data; a query ("~!", "DIAGNOSTIC", "PROFILE") has its
+        /// one frame read into Reply. Returns 0, 1 (port), 2 (send) or 3 (no answer).
+        /// </summary>
+        int CheckKeyword(int InterFace, char[] Cmd, byte[] Data, ref string Reply, int DataLen)
+        {
+            IntPtr handle;
+            int ret = 0;
+            if ((handle = OpenPort(InterFace)) == (IntPtr)(-1))
+                return 1;
+            Byte[] pByte = Encoding.GetEncoding("BIG5").GetBytes(Cmd);
+            string Command = new string(Cmd);
+            if (!SendCmd(handle, InterFace, pByte, (uint)pByte.Length, true) ||
+                (DataLen > 0 && !SendCmd(handle, InterFace, Data, (uint)DataLen, true)))
+                ret = 2;
+            else if (Command.StartsWith("~!") || Command.StartsWith("DIAGNOSTIC") || Command.StartsWith("PROFILE"))
+            {
+                char[] Buffer = new char[INFINITE];
+                int Length = 0;
+                if (ReadCmdToken(handle, InterFace, ref Buffer, Buffer.Length, ref Length))
+                    Reply = new string(Buffer);
+                else
+                    ret = 3;
+            }
+            ClosePort(InterFace, handle);
+            return ret;
+        }
+
+        /// <summary>
+        /// C's atoi: leading blanks, a sign and the digits up to the first other character.
+        /// </summary>
+        public static int atoi(char[] s)
+        {
+            return (int)atof(s, false);
+        }
+
+        /// <summary>
+        /// C's atof without exponent: leading blanks, a sign, digits and one '.', in any culture.
+        /// </summary>
+        public static float atof(char[] s)
+        {
+            return (float)atof(s, true);
+        }
+
+        static double atof(char[] s, bool point)
+        {
+            int i = 0;
+            while (i < s.Length && (s[i] == ' ' || (s[i] >= '\t' && s[i] <= '\r')))
+                i++;
+            int start = i;
+            if (i < s.Length && (s[i] == '+' || s[i] == '-'))
+                i++;
+            while (i < s.Length && ((s[i] >= '0' && s[i] <= '9') || (point && s[i] == '.')))
+            {
+                if (s[i] == '.')
+                    point = false;
+                i++;
+            }
+            double value;
+            double.TryParse(new string(s, start, i - start), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint,
+                CultureInfo.InvariantCulture, out value);
+            return value;
+        }
+
         /// <summary>
         /// Reads one framed reply of the form {&lt;decimal length&gt;|&lt;payload&gt;}. On success
         /// Buffer is resized to exactly the stated length and pLength holds it; any read failure,

@@ -315,6 +315,94 @@ namespace DiagTool
             public int Port;
         }
 
+        public class _NetData
+        {
+            public bool DHCP;
+            public char[] IPData;
+            public char[] MaskData;
+            public char[] GateWayData;
+            public char[] LastUsedIP;
+            public char[] PrinterName;
+            public char[] MACAddr;
+        }
+
+        public class _SensorCalib
+        {
+            public int CalibType;
+            public int MediaType;
+            public int PaperSize;
+            public int GapBmSize;
+            public int Intension;
+            public int Reference;
+        }
+
+        public class _ReadSensorValue
+        {
+            public int MediaType;
+            public int[] Value;
+            public int ItemTotal;
+        }
+
+        public class _RTCArray
+        {
+            public int Year;
+            public int Month;
+            public int Date;
+            public int Hour;
+            public int Minute;
+            public int Second;
+        }
+
+        public struct _PrinterTest
+        {
+            public float PaperWidth;
+            public float PaperHeight;
+            public float PrinterMMDot;
+        }
+
+        public class _LoadFile
+        {
+            public string FileName;
+            public char[] FileData;
+            public int FileMaxLen;
+            public int FileLen;
+        }
+
+        public struct _DumpTextData
+        {
+            public int Mode;
+            public string FileName;
+        }
+
+        public struct _FileInfo
+        {
+            public bool PhysicalSpaceFlag;
+            public int PhysicalSpace;
+            public bool FreeSpaceFlag;
+            public int FreeSpace;
+            public string FileName;
+        }
+
+        /// <summary>
+        /// PrintDownloadFile tells the two requests apart by the type name
+        /// "DiagTool.Parser+_FileDownload", so both stay nested in Parser under these names.
+        /// </summary>
+        public struct _FileDownload
+        {
+            public int fileCount;
+            public string PCFileName;
+            public string PrinterFileName;
+            public int Device;
+        }
+
+        public struct _MultiFileDownload
+        {
+            public int fileCount;
+            public string[] PCFileName;
+            public string[] PrinterFileName;
+            public int[] Device;
+        }
+
         /// <summary>
         /// Results of a Bluetooth scan. Name and MAC are parallel arrays, so entry i of each
         /// describes the same device. Total gives the count of valid entries, so read only indices
@@ -386,5 +474,13 @@ namespace DiagTool
             SET_SWS_NONE,                   // XON / XOFF Disable
             SET_SWS_XONXOFF,                // XON / XOFF Enable
         };
+    }
+
+    /// <summary>
+    /// The 0–100 progress of the running ReadPrintConfig or SetPrintConfig.
+    /// </summary>
+    public static class Globol
+    {
+        public static int n_progress;
     }
 }

@@ -11,6 +11,46 @@ namespace DiagTool
 	public partial class Parser
 	{
 		/// <summary>
+		/// Runs one command (Form1._eCommnadNum) on the interface with o as its data, and returns
+		/// the method's own code (Form1._eErrorMsg). Page is the query group of
+		/// READ_PRINTER_CONFIG (1-4) and the page of SET_PRINTER_CONFIG (0-3).
+		/// </summary>
+		public int PrinterCommand(int InterFace, int Command, ref object o, int Page = 0)
+		{
+			switch ((Form1._eCommnadNum)Command)
+			{
+				case Form1._eCommnadNum.READ_PRINTER_CONFIG: return ReadPrintConfig(InterFace, ref o, Page);
+				case Form1._eCommnadNum.READ_PRINTER_PASSWORD: return ReadPrintPassword(InterFace, ref o);
+				case Form1._eCommnadNum.SET_PRINTER_PASSWORD: return SetPrintPassword(InterFace, ref o);
+				case Form1._eCommnadNum.SET_PRINTER_CONFIG: return SetPrintConfig(InterFace, ref o, Page);
+				case Form1._eCommnadNum.SET_PRINTER_DEFAULT: return SetPrintDefault(InterFace);
+				case Form1._eCommnadNum.SET_PRINTER_DUMP: return SetPrintDump(InterFace, ref o);
+				case Form1._eCommnadNum.SET_PRINTER_SELFTEST: return SetPrintSelfTest(InterFace);
+				case Form1._eCommnadNum.SET_PRINTER_TIME: return SetPrinterTime(InterFace, ref o);
+				case Form1._eCommnadNum.READ_PRINTER_TIME: return ReadPrinterTime(InterFace, ref o);
+				case Form1._eCommnadNum.SET_PRINTER_CALIBRATE: return SetPrintCalibrate(InterFace, ref o);
+				case Form1._eCommnadNum.SET_PRINTER_RESET: return SetPrintReset(InterFace);
+				case Form1._eCommnadNum.READ_FILE_INFO: return ReadPrintFileInfo(InterFace, ref o);
+				case Form1._eCommnadNum.DOWNLOAD_FILE: return PrintDownloadFile(InterFace, ref o);
+				case Form1._eCommnadNum.SEND_DATA: return PrintSendData(InterFace, ref o);
+				case Form1._eCommnadNum.FORMAT_DECIVE: return PrintFormatDevice(InterFace, ref o);
+				case Form1._eCommnadNum.PRINT_TEST_FORM: return PrintTestForm(InterFace, ref o);
+				case Form1._eCommnadNum.IGNORE_AUTOBAS: return SetPrintIgnoreAutobas(InterFace);
+				case Form1._eCommnadNum.IP_SETUP: return SetPrinterIP(InterFace, ref o);
+				case Form1._eCommnadNum.NAME_SETUP: return SetPrinterName(InterFace, ref o);
+				case Form1._eCommnadNum.IP_READ: return ReadPrinterIP(InterFace, ref o);
+				case Form1._eCommnadNum.CHECK_COMM_PORT: return JustTest(InterFace, ref o);
+				case Form1._eCommnadNum.LOAD_FILE: return LoadFile(InterFace, ref o);
+				case Form1._eCommnadNum.READ_SENSOR_MODE: return ReadSensorMode(InterFace, ref o);
+				case Form1._eCommnadNum.READ_SENSOR_VALUE: return ReadSensorValue(InterFace, ref o);
+				case Form1._eCommnadNum.QUIT_LINE_MODE: return QuitLineMode(InterFace);
+				case Form1._eCommnadNum.SET_TCF: return SetPrintTCF(InterFace, ref o);
+				case Form1._eCommnadNum.READ_TCF: return ReadPrintTCF(InterFace, ref o);
+				default: return (int)Form1._eErrorMsg.NOT_SUPPORT;
+			}
+		}
+
+		/// <summary>
 		/// Sends the password string from o as a quoted DIAGNOSTIC PASSWORD command, then reads one
 		/// reply token. Returns 0 on success, 1 if the port cannot be opened, 2 if the send fails
 		/// and 3 if the read fails.

@@ -1,0 +1,171 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Threading;
+using Xunit;
+using static DiagTool.Form1._eCommnadNum;
+using static DiagTool.Tests.Printer;
+
+namespace DiagTool.Tests
+{
+    public class ParserTests
+    {
+        static string Text(byte[] bytes)
+        {
+            return Encoding.UTF8.GetString(bytes).TrimEnd('\0');
+        }
+
+        [Fact]
+        public void ReadConfigBringsBackThePrintSettings()
+        {
+            using (var printer = new Printer())
+            {
+                object o = new Parser._PrinterConfig();
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_PRINTER_CONFIG, ref o, 1));
+                var config = (Parser._PrinterConfig)o;
+                Assert.Equal(107, config.Edition);
+                Assert.Equal(203f, config.PrinterDPI);
+                Assert.Equal(8f, config.PrinterMMDot);
+                Assert.Equal("V1.07 EZ", Text(config.Verion));
+                Assert.Equal("A7F0123456", Text(config.Serial));
+                Assert.Equal(4f, config.Speed);
+                Assert.Equal(812f, config.PaperWidth);
+                Assert.Equal(100, Globol.n_progress);
+                Assert.StartsWith("DIAGNOSTIC INTERFACE NET\r\nDIAGNOSTIC REPORT EDITION\r\n", printer.Log("CONINTEN"));
+            }
+        }
+
+        [Fact]
+        public void ReadConfigGroupTwoLooksTheSerialSettingsUp()
+        {
+            using (var printer = new Printer())
+            {
+                object o = new Parser._PrinterConfig();
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_PRINTER_CONFIG, ref o, 2));
+                var config = (Parser._PrinterConfig)o;
+                Assert.Equal(new[] { 4, 1, 0, 0 }, new[] { config.BaudRate, config.DataBit, config.Parity, config.StopBit });
+
+                // Setting page 1 writes the same indexes back through Language's tables.
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)SET_PRINTER_CONFIG, ref o, 1));
+                Assert.EndsWith("SET COM1 96,None,8,1\r\n", printer.Log("SET COM1"));
+            }
+        }
+
+        [Fact]
+        public void SetConfigSendsTheLinesOfPageZero()
+        {
+            using (var printer = new Printer())
+            {
+                object o = new Parser._PrinterConfig
+                {
+                    SpeedFlag = 1, Speed = 4,
+                    DensityFlag = 1, Density = 8,
+                    PaperWidthFlag = 1, PaperWidth = 800, PaperHeightFlag = 1, PaperHeight = 480, PrinterMMDot = 8,
+                };
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)SET_PRINTER_CONFIG, ref o, 0));
+                Assert.Equal("SPEED 4.0\r\nDENSITY 8\r\nSIZE 100.00 mm,60.00 mm\r\nSET GAP 0\r\n", printer.Log("SET GAP 0\r\n"));
+            }
+        }
+
+        [Fact]
+        public void FileInfoListsTheFilesOfEachDevice()
+        {
+            using (var printer = new Printer())
+            {
+                object o = new Parser._FileInfo[3];
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_FILE_INFO, ref o, 0));
+                var info = (Parser._FileInfo[])o;
+                Assert.Equal(new[] { 8192, 6144 }, new[] { info[0].PhysicalSpace, info[0].FreeSpace });
+                Assert.Equal("LABEL1.PRN\rLOGO.PCX\rDEMO.BAS\r", info[0].FileName);
+                Assert.Equal("FONT1.TTF\rSHIP.PRN\r", info[1].FileName);
+                Assert.Equal("CARD.PRN\rAUTO.BAS\r", info[2].FileName);
+                Assert.False(info[2].FreeSpaceFlag);
+            }
+        }
+
+        [Fact]
+        public void DownloadSendsTheHeaderAndThenTheFile()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "CLS\r\nPRINT 1\r\n");
+            using (var printer = new Printer())
+            {
+                object o = new Parser._FileDownload { fileCount = 1, PCFileName = file, PrinterFileName = "DEMO.PRN", Device = 2 };
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)DOWNLOAD_FILE, ref o, 0));
+                Assert.Equal("DOWNLOAD E,\"DEMO.PRN\",14,CLS\r\nPRINT 1\r\n", printer.Log("PRINT 1\r\n"));
+
+                o = new Parser._FileDownload { fileCount = 1, PCFileName = file + ".none" };
+                Assert.Equal((int)Form1._eErrorMsg.OPEN_FILE_ERROR, printer.Parser().PrinterCommand(NET, (int)DOWNLOAD_FILE, ref o, 0));
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void ClockAndAddressAreReadBack()
+        {
+            using (var printer = new Printer())
+            {
+                var clock = new Parser._RTCArray();
+                object o = clock;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_PRINTER_TIME, ref o, 0));
+                Assert.Equal(new[] { 2026, 12, 13, 15, 30, 45 }, new[] { clock.Year, clock.Month, clock.Date, clock.Hour, clock.Minute, clock.Second });
+
+                var net = new Parser._NetData();
+                o = net;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)IP_READ, ref o, 0));
+                Assert.Equal("127.0.0.1", new string(net.IPData));
+                Assert.Equal("255.0.0.0", new string(net.MaskData));
+                Assert.Equal("00:1B:82:00:00:01", new string(net.MACAddr));
+                Assert.False(net.DHCP);
+            }
+        }
+
+        [Fact]
+        public void ErrorsComeBackAsTheirCodes()
+        {
+            string empty = Path.GetTempFileName();
+            using (var printer = new Printer(empty))
+            {
+                object o = "";
+                var parser = printer.Parser();
+                Assert.Equal((int)Form1._eErrorMsg.RECEIVE_ERROR, parser.PrinterCommand(NET, (int)CHECK_COMM_PORT, ref o, 0));
+                Assert.Equal((int)Form1._eErrorMsg.NOT_SUPPORT, parser.PrinterCommand(NET, (int)WLAN_SCAN_AP, ref o, 0));
+                printer.Dispose();
+                Assert.Equal((int)Form1._eErrorMsg.OPEN_PORT_ERR, parser.PrinterCommand(NET, (int)CHECK_COMM_PORT, ref o, 0));
+            }
+            File.Delete(empty);
+        }
+
+        [Fact]
+        public void AtoiAndAtofReadTheLeadingNumber()
+        {
+            Assert.Equal(107, Parser.atoi(" 107 EZ\0\0".ToCharArray()));
+            Assert.Equal(-42, Parser.atoi("-42.9dots".ToCharArray()));
+            Assert.Equal(0, Parser.atoi("dpi 203".ToCharArray()));
+            Assert.Equal(203.5f, Parser.atof("203.5.1 dpi".ToCharArray()));
+            Assert.Equal(0f, Parser.atof(new char[0]));
+        }
+
+        [Fact]
+        public void AUsbDevicePathReachesThePrinter()
+        {
+            using (var printer = new Printer())
+            {
+                string device = Path.Combine(Path.GetTempPath(), "prn-usb-" + printer.Port);
+                var socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + device + ",raw,echo=0 TCP:127.0.0.1:" + printer.Port) { UseShellExecute = false });
+                for (int i = 0; i < 100 && !File.Exists(device); i++)
+                    Thread.Sleep(50);
+                var parser = printer.Parser();
+                parser.USBDevice = device;
+                var clock = new Parser._RTCArray();
+                object o = clock;
+                Assert.Equal(0, parser.PrinterCommand((int)Form1._eInterface.INTERFACE_USB, (int)READ_PRINTER_TIME, ref o, 0));
+                Assert.Equal(45, clock.Second);
+                Assert.StartsWith("DIAGNOSTIC INTERFACE USB\r\n", printer.Log("SECOND"));
+                if (!socat.WaitForExit(5000))
+                    socat.Kill();
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Threading;
+using PrinterStandIn;
+
+namespace DiagTool.Tests
+{
+    /// <summary>
+    /// The printer stand-in on a free port of 127.0.0.1, its log in a file of its own.
+    /// </summary>
+    public sealed class Printer : IDisposable
+    {
+        public const int NET = (int)Form1._eInterface.INTERFACE_NET;
+        public static readonly string Replies = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "replies.txt");
+        readonly StandIn standIn;
+        public readonly string LogPath = Path.GetTempFileName();
+        public readonly int Port;
+
+        public Printer(string table = null)
+        {
+            standIn = new StandIn(0, table ?? Replies, LogPath);
+            Port = standIn.Start();
+        }
+
+        public Parser Parser()
+        {
+            return new Parser { NetSet = new Parser._NetS { IP = "127.0.0.1", Port = Port } };
+        }
+
+        /// <summary>The log once it holds text (or after 5 s).</summary>
+        public string Log(string text)
+        {
+            var watch = Stopwatch.StartNew();
+            string log;
+            while (!(log = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(LogPath))).Contains(text)
+                   && watch.ElapsedMilliseconds < 5000)
+                Thread.Sleep(20);
+            return log;
+        }
+
+        public void Dispose()
+        {
+            standIn.Stop();
+            File.Delete(LogPath);
+        }
+    }
+}
