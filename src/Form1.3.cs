@@ -93,6 +93,90 @@ namespace DiagTool
         delegate void myUICallBack_1(object s);
         delegate void myUICallBack_2(object s, int i);
 
+        Language lang = new Language();
+        Parser parser = new Parser();
+
+        public Form1()
+        {
+            InitializeComponent();
+            ComboBoxInterface.Items.AddRange(lang.InterfaceStr);
+            // The baud rates that _eBaudRate names, so the position is the enum value.
+            comboBoxBaudRate.Items.AddRange(lang.BaudrateStr);
+            comboBoxBaudRate.Items.RemoveAt(0);
+            comboBoxBaudRate.SelectedItem = "9600";
+            comboBoxLPT.Items.AddRange(lang.LPTStr);
+            comboBoxLPT.SelectedIndex = 0;
+            ComboBoxLanguage.Items.AddRange(lang.ComboBoxLanguageStr);
+            ComboBoxInterface.SelectedIndex = (int)_eInterface.INTERFACE_USB;
+            ComboBoxLanguage.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Runs a printer command on the chosen interface with its settings; a result other than 0
+        /// is shown in the chosen language.
+        /// </summary>
+        int RunCommand(_eCommnadNum Command, ref object o, int Page = 0)
+        {
+            parser.NetSet.IP = textBoxNetIP.Text.Trim();
+            int.TryParse(textBoxNetPort.Text, out parser.NetSet.Port);
+            parser.RS232Set = new Parser._RS232S
+            {
+                PortName = textBoxComPort.Text.Trim(),
+                bBaudRate = comboBoxBaudRate.SelectedIndex,
+                bByteSize = (int)Parser._eDataBit.SET_BIT_8,
+                bParity = (int)Parser._eParity.SET_NPARITY,
+                bStopBits = (int)Parser._eStopBit.SET_ONESTOP,
+                bHardwareHs = (int)Parser._eHardShak.SET_HWS_NONE,
+                bSoftwareHs = (int)Parser._eSoftShak.SET_SWS_NONE
+            };
+            parser.LPTName = comboBoxLPT.Text;
+            parser.USBDevice = textBoxUSB.Text.Trim();
+            Cursor = Cursors.WaitCursor;
+            int result = parser.PrinterCommand(ComboBoxInterface.SelectedIndex, (int)Command, ref o, Page);
+            Cursor = Cursors.Default;
+            if (result != 0)
+                MessageBox.Show(lang.ErrorMessage[result, ComboBoxLanguage.SelectedIndex], Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return result;
+        }
+
+        private void ComboBoxInterface_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            panelUSB.Visible = ComboBoxInterface.SelectedIndex == (int)_eInterface.INTERFACE_USB;
+            panelCOM.Visible = ComboBoxInterface.SelectedIndex == (int)_eInterface.INTERFACE_COM;
+            panelLPT.Visible = ComboBoxInterface.SelectedIndex == (int)_eInterface.INTERFACE_LPT;
+            panelNET.Visible = ComboBoxInterface.SelectedIndex == (int)_eInterface.INTERFACE_NET;
+        }
+
+        private void ComboBoxLanguage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int i = ComboBoxLanguage.SelectedIndex;
+            tabPage4.Text = lang.TabPage4Str[i];
+            tabPage5.Text = lang.TabPage5Str[i];
+            tabPage6.Text = lang.TabPage6Str[i];
+            ButtonCalib.Text = lang.ButtonCalibStr[i];
+            LabelSelSensor.Text = lang.ComboBoxSelSensorStr[i];
+            int Sensor = ComboBoxSelSensor.SelectedIndex;
+            ComboBoxSelSensor.Items.Clear();
+            ComboBoxSelSensor.Items.AddRange(new object[] { lang.RadioGroupMediaTypeStr_0[i], lang.RadioGroupMediaTypeStr_1[i],
+                lang.RadioGroupMediaTypeStr_2[i], lang.RadioGroupMediaTypeStr_3[i] });
+            ComboBoxSelSensor.SelectedIndex = Sensor;
+            GroupBoxNetConfig.Text = lang.GroupBoxNetConfigStr[i];
+            RadioButtonStaticIP.Text = lang.RadioButtonStaticIPStr[i];
+            RadioButtonDynamicIP.Text = lang.RadioButtonDynamicIPStr[i];
+            LabelIpAddress.Text = lang.LabelIpAddressStr[i];
+            LabelSubnet.Text = lang.LabelSubnetStr[i];
+            LabelGateway.Text = lang.LabelGatewayStr[i];
+            ButtonSetNetwork.Text = lang.LangButtonSet[i];
+            SendProfile.Text = lang.ButtonSendStr[i];
+            groupBoxInterface.Text = lang.GroupBoxInterFaceStr[i];
+            labelNetIP.Text = lang.LabelIPAddressStr[i];
+            labelNetPort.Text = lang.LabelPortStr[i];
+            labelComPort.Text = lang.LabelComPortStr[i];
+            labelBaudRate.Text = lang.LabelBaudRateStr[i];
+            groupBoxLanguage.Text = lang.GroupBoxLanguageStr[i];
+            labelLanguage.Text = lang.LabelLanguageStr[i];
+        }
+
         private void ZPLButton_Click(object sender, EventArgs e)
         {
         }
