@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Security.Cryptography;
@@ -6,6 +9,7 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net;
 using System.Management;
+using System.Text;
 
 namespace DiagTool
 {
@@ -109,6 +113,39 @@ namespace DiagTool
             ComboBoxLanguage.Items.AddRange(lang.ComboBoxLanguageStr);
             ComboBoxInterface.SelectedIndex = (int)_eInterface.INTERFACE_USB;
             ComboBoxLanguage.SelectedIndex = 0;
+
+            FillList(DarknessCombo, Numbers(0, 30), "15");
+            FillList(SpeedCombo, Numbers(2, 12), "4");
+            FillList(FontCombo, ZPLFonts, "0");
+            FillList(FontCombo2, ZPLFonts, "0");
+            FillList(FontCombo4, ZPLFonts, "0");
+            FillList(CodePageCombo4, Numbers(0, 36), "0");
+            for (int i = 0; i < lang.ZPLBarcodeType.GetLength(0); i++)
+                BarCodeCombo3.Items.Add(lang.ZPLBarcodeType[i, 0]);
+            BarCodeCombo3.SelectedItem = "Code 128";
+            FillList(BarcodeWidthCombo3, Numbers(1, 10), "2");
+            OtherCombo4.Items.AddRange(lang.ZPLOtherInst);
+            ZPLButton5.Enabled = false;
+
+            FillList(comboBox24, Numbers(1, 6), "3");
+            FillList(comboBox25, Numbers(0, 15), "10");
+            FillList(comboBox12, Numbers(1, 5), "3");
+            FillList(comboBox21, Numbers(1, 5), "3");
+            FillList(comboBox14, new object[] { "1", "2", "3", "4", "5", "6", "8" }, "1");
+            FillList(comboBox15, Numbers(1, 9), "1");
+            FillList(comboBox17, Numbers(1, 10), "2");
+            FillList(comboBox16, Numbers(2, 30), "4");
+            for (int i = 0; i < lang.EPLBarcodeType.GetLength(0); i++)
+                comboBox20.Items.Add(lang.EPLBarcodeType[i, 0]);
+            comboBox20.SelectedItem = "Code 128 auto A, B, C modes";
+            FillList(comboBox22, Numbers(0, 13).Concat("A B C D E F".Split(' ')).ToArray(), "0");
+            comboBox23.Items.AddRange(lang.EPLOtherInst);
+            EPLButton3.Enabled = false;
+
+            foreach (ComboBox List in new ComboBox[] { DPICombo, MediaCombo, OrientCombo, GraphicCombo, OrientCombo1, OrientCombo3,
+                CheckDigitCombo3, InterpretationCombo3, InterpretationAboveCombo3, comboBox26, comboBox27, comboBox11, comboBox13,
+                comboBox19, comboBox18, comboBox29 })
+                List.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -137,6 +174,261 @@ namespace DiagTool
             if (result != 0)
                 MessageBox.Show(lang.ErrorMessage[result, ComboBoxLanguage.SelectedIndex], Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             return result;
+        }
+
+        static void FillList(ComboBox List, object[] Items, object Selected)
+        {
+            List.Items.AddRange(Items);
+            List.SelectedItem = Selected;
+        }
+
+        static string[] Numbers(int From, int To, int Step = 1)
+        {
+            List<string> Items = new List<string>();
+            for (int i = From; i <= To; i += Step)
+                Items.Add(i.ToString());
+            return Items.ToArray();
+        }
+
+        /// <summary>
+        /// The millimetres in Box as dots, at dots per mm = DPI / 25.4 rounded; a box that doesn't
+        /// hold a number throws a FormatException naming it.
+        /// </summary>
+        static int Dots(TextBox Box, string DPI)
+        {
+            double mm;
+            if (!double.TryParse(Box.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out mm))
+                throw new FormatException(Box.Name);
+            return (int)Math.Round(mm * Math.Round(int.Parse(DPI) / 25.4));
+        }
+
+        static string Number(TextBox Box)
+        {
+            long n;
+            if (!long.TryParse(Box.Text, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out n))
+                throw new FormatException(Box.Name);
+            return Box.Text.Trim();
+        }
+
+        /// <summary>
+        /// Sends a label built by Build as one SEND_DATA command; a box that doesn't hold a number
+        /// stops it with a message naming the box.
+        /// </summary>
+        void SendLabel(Func<string> Build)
+        {
+            string Label;
+            try
+            {
+                Label = Build();
+            }
+            catch (FormatException Box)
+            {
+                MessageBox.Show(Box.Message + ": not a number", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            object o = Encoding.GetEncoding("BIG5").GetBytes(Label);
+            RunCommand(_eCommnadNum.SEND_DATA, ref o);
+        }
+
+        static string[] ZPLFonts = new string[] { "0", "A", "B", "C", "D", "E", "F", "G", "H" };
+
+        // The ZPL commands whose prefix is '~'; the others take '^'.
+        static string[] ZPLTildeCommands = "DB DE DG EF HI HM HS JB JC JR PH PP PS RO WC".Split(' ');
+
+        /// <summary>
+        /// The parameters ZPL gives each ^B command, in its order: o orientation, e check digit, h
+        /// height, f interpretation line, g above, m start mode, c columns, r rows, t truncation;
+        /// anything else stands as it is.
+        /// </summary>
+        static Dictionary<string, string> ZPLBarcodeParameters = new Dictionary<string, string>
+        {
+            { "BK", "o,e,h,f,g,m,m" }, { "BO", "o" }, { "BB", "o,h,,c,r,m" }, { "B1", "o,e,h,f,g" }, { "B3", "o,e,h,f,g" },
+            { "B4", "o,h,,m" }, { "BA", "o,h,f,g,e" }, { "BC", "o,h,f,g,e,m" }, { "BX", "o,h,200,c,r" }, { "B8", "o,h,f,g" },
+            { "BE", "o,h,f,g" }, { "BI", "o,h,f,g" }, { "B2", "o,h,f,g,e" }, { "BL", "o,h,g" }, { "BF", "o,h,m" },
+            { "BM", "o,m,h,f,g" }, { "B7", "o,h,0,c,r,t" }, { "B5", "o,h,f,g" }, { "BP", "o,e,h,f,g" }, { "BZ", "o,h,f,g" },
+            { "BQ", "N,2" }, { "BR", "o,m,,,h" }, { "BJ", "o,h,f,g" }, { "BT", "o" }, { "BU", "o,h,f,g,e" },
+            { "B9", "o,h,f,g,e" }, { "BS", "o,h,f,g" }, { "BD", "m" }
+        };
+
+        // The choices of start mode (m), columns (c), rows (r) and truncation (t) by command; an
+        // empty first choice leaves the printer's default.
+        static Dictionary<string, string> ZPLBarcodeChoices = new Dictionary<string, string>
+        {
+            { "BKm", "A B C D" }, { "BBm", "F E A" }, { "B4m", "0 1 2 3 4 5 A" }, { "BCm", "N U A D" }, { "BMm", "A B C D" },
+            { "BDm", "2 3 4 5 6" }, { "BFm", string.Join(" ", Numbers(0, 33)) }, { "BRm", string.Join(" ", Numbers(1, 12)) },
+            { "BBc", " " + string.Join(" ", Numbers(2, 62)) }, { "BBr", " " + string.Join(" ", Numbers(2, 22)) },
+            { "BXc", " " + string.Join(" ", Numbers(10, 144, 2)) }, { "BXr", " " + string.Join(" ", Numbers(10, 144, 2)) },
+            { "B7c", " " + string.Join(" ", Numbers(1, 30)) }, { "B7r", " " + string.Join(" ", Numbers(3, 90)) }, { "B7t", "N Y" }
+        };
+
+        private void ZPLButton_Click(object sender, EventArgs e)
+        {
+            string DPI = DPICombo.Text;
+            SendLabel(() =>
+            {
+                string Fields;
+                if (sender == ZPLButton1)
+                    Fields = "^FO" + Dots(StartXText, DPI) + "," + Dots(StartYText, DPI) + "^A" + FontCombo.Text +
+                        "NRIB"[OrientCombo.SelectedIndex] + "," + Dots(HeightText, DPI) + "," + Dots(WidthText, DPI) +
+                        "^FD" + TextText.Text + "^FS";
+                else if (sender == ZPLButton2)
+                    Fields = "^FO" + Dots(StartXText1, DPI) + "," + Dots(StartYText1, DPI) + ZPLGraphic(DPI) + "^FS";
+                else if (sender == ZPLButton3)
+                    Fields = "^FO" + Dots(StartXText2, DPI) + "," + Dots(StartYText2, DPI) + "^A" + FontCombo2.Text + "N," +
+                        Dots(HeightText2, DPI) + "," + Dots(WidthText2, DPI) + "^SN" + Number(StartText2) + "," +
+                        Number(IncreText2) + "^FS\r\n^PQ" + Number(AmountText2);
+                else if (sender == ZPLButton4)
+                {
+                    string Code = lang.ZPLBarcodeType[BarCodeCombo3.SelectedIndex, 1];
+                    StringBuilder Parameters = new StringBuilder();
+                    foreach (char p in ZPLBarcodeParameters[Code])
+                        Parameters.Append(ZPLBarcodeParameter(p, DPI));
+                    Fields = "^BY" + BarcodeWidthCombo3.Text + "\r\n^FO" + Dots(StartXText3, DPI) + "," + Dots(StartYText3, DPI) +
+                        "^" + Code + Parameters + "^FD" + TextText3.Text + "^FS";
+                }
+                else
+                {
+                    string Command = OtherCombo4.Text.Split(' ')[0];
+                    Fields = "^CI" + CodePageCombo4.Text + "\r\n^CF" + FontCombo4.Text + "\r\n" +
+                        (Array.IndexOf(ZPLTildeCommands, Command) >= 0 ? "~" : "^") + Command;
+                }
+                return "^XA\r\n^MT" + "TD"[MediaCombo.SelectedIndex] + "\r\n^PR" + SpeedCombo.Text + "\r\n~SD" +
+                    DarknessCombo.Text.PadLeft(2, '0') + "\r\n" + Fields + "\r\n^XZ\r\n";
+            });
+        }
+
+        string ZPLGraphic(string DPI)
+        {
+            switch (GraphicCombo.SelectedIndex)
+            {
+                case 0:
+                    return "^GB" + Dots(WidthText1, DPI) + "," + Dots(HeightText1, DPI) + "," + Dots(ThicknessText1, DPI);
+                case 1:
+                    return "^GC" + Dots(DiameterText1, DPI) + "," + Dots(ThicknessText1, DPI);
+                case 2:
+                    return "^GD" + Dots(WidthText1, DPI) + "," + Dots(HeightText1, DPI) + "," + Dots(ThicknessText1, DPI) +
+                        ",B," + OrientCombo1.Text;
+                case 3:
+                    return "^GE" + Dots(WidthText1, DPI) + "," + Dots(HeightText1, DPI) + "," + Dots(ThicknessText1, DPI);
+                case 4:
+                    // A solid field: one row of set bits in hex, and ':' repeating it for each further row.
+                    int Row = (Dots(WidthText1, DPI) + 7) / 8;
+                    int Rows = Dots(HeightText1, DPI);
+                    return "^GFA," + Row * Rows + "," + Row * Rows + "," + Row + "," + new string('F', Row * 2) +
+                        new string(':', Math.Max(Rows - 1, 0));
+                default:
+                    return "^GSN," + Dots(HeightText1, DPI) + "," + Dots(WidthText1, DPI) + "^FDA";
+            }
+        }
+
+        string ZPLBarcodeParameter(char p, string DPI)
+        {
+            switch (p)
+            {
+                case 'o': return "NRIB"[OrientCombo3.SelectedIndex].ToString();
+                case 'e': return CheckDigitCombo3.Text;
+                case 'h': return Dots(BarcodeHeightText3, DPI).ToString();
+                case 'f': return InterpretationCombo3.Text;
+                case 'g': return InterpretationAboveCombo3.Text;
+                case 'm': return comboBox7.Text;
+                case 'c': return comboBox8.Text;
+                case 'r': return comboBox9.Text;
+                case 't': return comboBox10.Text;
+                default: return p.ToString();
+            }
+        }
+
+        private void GraphicCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int Shape = GraphicCombo.SelectedIndex;
+            WidthText1.Enabled = HeightText1.Enabled = Shape != 1;
+            ThicknessText1.Enabled = Shape <= 3;
+            DiameterText1.Enabled = Shape == 1;
+            OrientCombo1.Enabled = Shape == 2;
+        }
+
+        private void BarCodeCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string Code = lang.ZPLBarcodeType[BarCodeCombo3.SelectedIndex, 1];
+            string Parameters = ZPLBarcodeParameters[Code];
+            OrientCombo3.Enabled = Parameters.Contains("o");
+            CheckDigitCombo3.Enabled = Parameters.Contains("e");
+            BarcodeHeightText3.Enabled = Parameters.Contains("h");
+            InterpretationCombo3.Enabled = Parameters.Contains("f");
+            InterpretationAboveCombo3.Enabled = Parameters.Contains("g");
+            ComboBox[] Lists = new ComboBox[] { comboBox7, comboBox8, comboBox9, comboBox10 };
+            for (int i = 0; i < Lists.Length; i++)
+            {
+                string Choices;
+                Lists[i].Items.Clear();
+                Lists[i].Enabled = ZPLBarcodeChoices.TryGetValue(Code + "mcrt"[i], out Choices);
+                if (Lists[i].Enabled)
+                {
+                    Lists[i].Items.AddRange(Choices.Split(' '));
+                    Lists[i].SelectedIndex = 0;
+                }
+            }
+        }
+
+        private void OtherCombo4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ZPLButton5.Enabled = OtherCombo4.SelectedIndex >= 0;
+        }
+
+        private void EPLButton_Click(object sender, EventArgs e)
+        {
+            string DPI = comboBox26.Text;
+            SendLabel(() =>
+            {
+                string Lines;
+                if (sender == EPLButton1)
+                    Lines = "A" + Dots(textBox4, DPI) + "," + Dots(textBox3, DPI) + "," + comboBox11.SelectedIndex + "," +
+                        comboBox12.Text + "," + comboBox14.Text + "," + comboBox15.Text + "," + comboBox13.Text + ",\"" + textBox5.Text + "\"";
+                else if (sender == EPLButton2)
+                {
+                    string Type = lang.EPLBarcodeType[comboBox20.SelectedIndex, 1];
+                    string At = Dots(textBox2, DPI) + "," + Dots(textBox1, DPI) + ",";
+                    // The two-dimensional types go with the b command and their type letter.
+                    Lines = Type.StartsWith("-") ? "b" + At + Type.Substring(1) + ",\"" + textBox6.Text + "\""
+                        : "B" + At + comboBox19.SelectedIndex + "," + Type + "," + comboBox17.Text + "," + comboBox16.Text + "," +
+                          Dots(textBox7, DPI) + "," + comboBox18.Text + ",\"" + textBox6.Text + "\"";
+                }
+                else if (sender == EPLButton3)
+                    Lines = "I8," + comboBox22.Text + "\r\n" + comboBox23.Text.Split(' ')[0] + "\r\nA10,10,0," + comboBox21.Text +
+                        ",1,1,N,\"" + comboBox23.Text + "\"";
+                else
+                {
+                    string Command = comboBox29.Text.Split(' ')[0];
+                    string From = Dots(textBox12, DPI) + "," + Dots(textBox11, DPI);
+                    string To = Dots(textBox19, DPI) + "," + Dots(textBox18, DPI);
+                    Lines = EPLPointToPoint(Command) ? Command + From + "," + Dots(textBox14, DPI) + "," + To
+                        : Command + From + "," + Dots(textBox15, DPI) + "," + Dots(textBox14, DPI) + "\r\n" +
+                          Command + To + "," + Dots(textBox17, DPI) + "," + Dots(textBox16, DPI);
+                }
+                return "N\r\nS" + comboBox24.Text + "\r\nD" + comboBox25.Text + "\r\nZ" + comboBox27.Text + "\r\n" + Lines + "\r\nP1\r\n";
+            });
+        }
+
+        // LS and X draw from row 1's point to row 3's with row 2's V as the thickness.
+        static bool EPLPointToPoint(string Command)
+        {
+            return Command == "LS" || Command == "X";
+        }
+
+        private void comboBox20_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool Linear = !lang.EPLBarcodeType[comboBox20.SelectedIndex, 1].StartsWith("-");
+            comboBox17.Enabled = comboBox16.Enabled = textBox7.Enabled = comboBox18.Enabled = Linear;
+        }
+
+        private void comboBox23_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            EPLButton3.Enabled = comboBox23.SelectedIndex >= 0;
+        }
+
+        private void comboBox29_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            textBox15.Enabled = textBox17.Enabled = textBox16.Enabled = !EPLPointToPoint(comboBox29.Text.Split(' ')[0]);
         }
 
         private void ComboBoxInterface_SelectedIndexChanged(object sender, EventArgs e)
@@ -177,14 +469,6 @@ namespace DiagTool
             labelLanguage.Text = lang.LabelLanguageStr[i];
         }
 
-        private void ZPLButton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void EPLButton_Click(object sender, EventArgs e)
-        {
-        }
-
         private void TCF_combo_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
@@ -206,30 +490,6 @@ namespace DiagTool
         }
 
         private void PasswordCHK_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void GraphicCombo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BarCodeCombo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void OtherCombo4_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void comboBox20_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void comboBox23_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void comboBox29_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 

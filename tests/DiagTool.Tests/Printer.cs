@@ -40,6 +40,20 @@ namespace DiagTool.Tests
             return log;
         }
 
+        int seen;
+
+        /// <summary>What the log gained since the last call, once that ends with end.</summary>
+        public string Next(string end)
+        {
+            string log = Log(end);
+            var watch = Stopwatch.StartNew();
+            while (!(log = Log(end)).Substring(seen).EndsWith(end) && watch.ElapsedMilliseconds < 5000)
+                Thread.Sleep(20);
+            string next = log.Substring(seen);
+            seen = log.Length;
+            return next;
+        }
+
         public void Dispose()
         {
             standIn.Stop();
