@@ -142,10 +142,16 @@ namespace DiagTool
             comboBox23.Items.AddRange(lang.EPLOtherInst);
             EPLButton3.Enabled = false;
 
-            foreach (ComboBox List in new ComboBox[] { DPICombo, MediaCombo, OrientCombo, GraphicCombo, OrientCombo1, OrientCombo3,
+            PrinterModel.Items.Add("");
+            for (int i = 0; i < PrinterModels.GetLength(0); i++)
+                PrinterModel.Items.Add(PrinterModels[i, 0]);
+            EditPassword.Enabled = false;
+
+            foreach (ComboBox List in new ComboBox[] { PrinterModel, CmbPrinterSetting_func, CmbRS232_func, ComboBoxSelSensor, DPICombo, MediaCombo, OrientCombo, GraphicCombo, OrientCombo1, OrientCombo3,
                 CheckDigitCombo3, InterpretationCombo3, InterpretationAboveCombo3, comboBox26, comboBox27, comboBox11, comboBox13,
                 comboBox19, comboBox18, comboBox29 })
                 List.SelectedIndex = 0;
+            SendProfile.Enabled = false;
         }
 
         /// <summary>
@@ -431,6 +437,185 @@ namespace DiagTool
             textBox15.Enabled = textBox17.Enabled = textBox16.Enabled = !EPLPointToPoint(comboBox29.Text.Split(' ')[0]);
         }
 
+        // The models the System Settings page can fuse, each with its print speeds.
+        static string[,] PrinterModels = new string[,]
+        {
+            { "LP-200", "2 3 4 5 6" },
+            { "LP-300", "2 3 4 5" },
+            { "LP-400", "2 3 4 5 6 7 8" },
+            { "LP-600", "1.5 2 3 4" }
+        };
+
+        // The profile's keys in their order, each with the field that holds its value.
+        static string[] ProfileKeys = new string[]
+        {
+            "MODEL", "OEM MODEL NAME", "USB MFG", "USB CMD", "USB MDL", "PRINTER SETTING", "SPEED", "DENSITY", "SENSOR TYPE",
+            "DENSITY BASE", "REMOVAL", "KEEP FILES", "HOME", "RS232 SETTING", "BAUD RATE", "PARITY", "DATA BIT", "STOP BIT"
+        };
+
+        Control[] ProfileFields()
+        {
+            return new Control[]
+            {
+                PrinterModel, OemModelName, UsbMfg, UsbCmd, UsbMdl, CmbPrinterSetting_func, CmbSpeed, CmbDensity, CmbSensorType,
+                CmbDensityBase, CmbRemoval, CmbKeepFiles, CmbHome, CmbRS232_func, CmbRS232_baud, CmbRS232_parity, CmbRS232_DataBit,
+                CmbRS232_StopBit
+            };
+        }
+
+        /// <summary>
+        /// The profile text: a "KEY = VALUE" line for each field that holds a value, then the line
+        /// mode and, while PasswordCHK is checked, the password.
+        /// </summary>
+        string ProfileText()
+        {
+            Control[] Fields = ProfileFields();
+            StringBuilder Profile = new StringBuilder();
+            for (int i = 0; i < Fields.Length; i++)
+                if (Fields[i].Text.Trim().Length > 0)
+                    Profile.Append(ProfileKeys[i] + " = " + Fields[i].Text.Trim() + "\r\n");
+            Profile.Append("LINE MODE = " + (LineModeCHK.Checked ? "ON" : "OFF") + "\r\n");
+            if (PasswordCHK.Checked)
+                Profile.Append("PASSWORD = " + EditPassword.Text + "\r\n");
+            return Profile.ToString();
+        }
+
+        private void SendProfile_Click(object sender, EventArgs e)
+        {
+            if (PasswordCHK.Checked && EditPassword.Text.Length == 0)
+            {
+                MessageBox.Show("Enter the password", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            object o = ProfileText();
+            if (savefileCHK.Checked)
+            {
+                using (SaveFileDialog Dialog = new SaveFileDialog { Filter = "Profile (*.tcf)|*.tcf", DefaultExt = "tcf" })
+                    if (Dialog.ShowDialog(this) == DialogResult.OK)
+                        File.WriteAllText(Dialog.FileName, (string)o, Encoding.GetEncoding(1252));
+            }
+            else if (RunCommand(_eCommnadNum.SET_TCF, ref o) == 0)
+                SendProfile.Enabled = false;
+        }
+
+        private void ShowDefaultSettingCHK_CheckedChanged(object sender, EventArgs e)
+        {
+            Control[] Fields = ProfileFields();
+            foreach (Control Field in Fields)
+                if (Field is ComboBox)
+                    ((ComboBox)Field).SelectedIndex = 0;
+                else
+                    Field.Text = "";
+            LineModeCHK.Checked = PasswordCHK.Checked = false;
+            EditPassword.Text = "";
+            object o = "";
+            if (ShowDefaultSettingCHK.Checked && RunCommand(_eCommnadNum.READ_TCF, ref o) == 0)
+            {
+                foreach (string Line in ((string)o).Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    int Equal = Line.IndexOf('=');
+                    if (Equal < 0)
+                        continue;
+                    string Key = Line.Substring(0, Equal).Trim();
+                    string Value = Line.Substring(Equal + 1).Trim();
+                    int i = Array.IndexOf(ProfileKeys, Key);
+                    if (i >= 0 && Fields[i] is ComboBox)
+                    {
+                        int Item = ((ComboBox)Fields[i]).Items.IndexOf(Value);
+                        if (Item >= 0)
+                            ((ComboBox)Fields[i]).SelectedIndex = Item;
+                    }
+                    else if (i >= 0)
+                        Fields[i].Text = Value;
+                    else if (Key == "LINE MODE")
+                        LineModeCHK.Checked = Value == "ON";
+                    else if (Key == "PASSWORD")
+                    {
+                        PasswordCHK.Checked = true;
+                        EditPassword.Text = Value;
+                    }
+                }
+            }
+            SendProfile.Enabled = false;
+        }
+
+        private void PrinterModel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CmbSpeed.Items.Clear();
+            CmbSpeed.Items.Add("");
+            if (PrinterModel.SelectedIndex > 0)
+                CmbSpeed.Items.AddRange(PrinterModels[PrinterModel.SelectedIndex - 1, 1].Split(' '));
+            CmbSpeed.SelectedIndex = 0;
+            SendProfile.Enabled = true;
+        }
+
+        /// <summary>
+        /// DEFAULT in the first list of a group empties and disables the group's other lists; FIXED
+        /// enables them. Any change enables SendProfile.
+        /// </summary>
+        private void TCF_combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (sender == CmbPrinterSetting_func || sender == CmbRS232_func)
+            {
+                ComboBox Function = (ComboBox)sender;
+                foreach (Control List in Function.Parent.Controls)
+                    if (List is ComboBox && List != Function)
+                    {
+                        List.Enabled = Function.SelectedIndex == 1;
+                        if (!List.Enabled)
+                            ((ComboBox)List).SelectedIndex = 0;
+                    }
+            }
+            SendProfile.Enabled = true;
+        }
+
+        private void TCF_text_TextChanged(object sender, EventArgs e)
+        {
+            SendProfile.Enabled = true;
+        }
+
+        private void PasswordCHK_CheckedChanged(object sender, EventArgs e)
+        {
+            EditPassword.Enabled = PasswordCHK.Checked;
+        }
+
+        private void EditPassword_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                SendProfile_Click(sender, e);
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            object o = new Parser._SensorCalib { CalibType = 0, MediaType = ComboBoxSelSensor.SelectedIndex, PaperSize = 0, GapBmSize = 0 };
+            RunCommand(_eCommnadNum.SET_PRINTER_CALIBRATE, ref o);
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            Parser._NetData Net = new Parser._NetData { DHCP = RadioButtonDynamicIP.Checked };
+            if (!Net.DHCP)
+            {
+                TextBox[] Boxes = new TextBox[] { textBox8, textBox9, textBox10 };
+                Label[] Names = new Label[] { LabelIpAddress, LabelSubnet, LabelGateway };
+                for (int i = 0; i < Boxes.Length; i++)
+                {
+                    IPAddress Address;
+                    string Dotted = Boxes[i].Text.Trim();
+                    if (Dotted.Split('.').Length != 4 || !IPAddress.TryParse(Dotted, out Address))
+                    {
+                        MessageBox.Show(Names[i].Text + ": not an IPv4 address", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                Net.IPData = textBox8.Text.Trim().ToCharArray();
+                Net.MaskData = textBox9.Text.Trim().ToCharArray();
+                Net.GateWayData = textBox10.Text.Trim().ToCharArray();
+            }
+            object o = Net;
+            RunCommand(_eCommnadNum.IP_SETUP, ref o);
+        }
+
         private void ComboBoxInterface_SelectedIndexChanged(object sender, EventArgs e)
         {
             panelUSB.Visible = ComboBoxInterface.SelectedIndex == (int)_eInterface.INTERFACE_USB;
@@ -467,42 +652,6 @@ namespace DiagTool
             labelBaudRate.Text = lang.LabelBaudRateStr[i];
             groupBoxLanguage.Text = lang.GroupBoxLanguageStr[i];
             labelLanguage.Text = lang.LabelLanguageStr[i];
-        }
-
-        private void TCF_combo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void TCF_text_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void SendProfile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ShowDefaultSettingCHK_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void PrinterModel_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void PasswordCHK_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void button2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button3_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void EditPassword_KeyDown(object sender, KeyEventArgs e)
-        {
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static DiagTool.Tests.FormTests;
@@ -103,6 +104,98 @@ namespace DiagTool.Tests
                 Find<ComboBox>(form, "comboBox29").SelectedItem = "X (Box Draw)";
                 Assert.False(Find<TextBox>(form, "textBox15").Enabled);
                 Assert.Contains("\r\nX72,300,36,300,72\r\nP1", Click(printer, form, "EPLButton4", "P1\r\n"));
+            }
+        }
+            [Fact]
+        public void ProfileSendsTheFilledFieldsOnly()
+        {
+            using (var printer = new Printer())
+            using (var form = OnPrinter(printer))
+            {
+                var send = Find<Button>(form, "SendProfile");
+                Assert.False(send.Enabled);
+                Find<ComboBox>(form, "PrinterModel").SelectedItem = "LP-200";
+                Find<TextBox>(form, "OemModelName").Text = "Shipping";
+                Find<ComboBox>(form, "CmbPrinterSetting_func").SelectedItem = "FIXED";
+                Find<ComboBox>(form, "CmbSpeed").SelectedItem = "4";
+                Find<ComboBox>(form, "CmbDensity").SelectedItem = "8";
+                Find<CheckBox>(form, "LineModeCHK").Checked = true;
+                Find<CheckBox>(form, "PasswordCHK").Checked = true;
+                Find<TextBox>(form, "EditPassword").Text = "1234";
+                Assert.True(send.Enabled);
+                Assert.Equal("MODEL = LP-200\r\nOEM MODEL NAME = Shipping\r\nPRINTER SETTING = FIXED\r\nSPEED = 4\r\nDENSITY = 8\r\n" +
+                    "RS232 SETTING = DEFAULT\r\nLINE MODE = ON\r\nPASSWORD = 1234\r\n", Click(printer, form, "SendProfile", "PASSWORD = 1234\r\n"));
+                Assert.False(send.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ProfileIsReadBackIntoThePage()
+        {
+            using (var printer = new Printer())
+            using (var form = OnPrinter(printer))
+            {
+                var show = Find<CheckBox>(form, "ShowDefaultSettingCHK");
+                show.Checked = true;
+                Assert.Equal("LP-200", Find<ComboBox>(form, "PrinterModel").Text);
+                Assert.Equal("Label Printer", Find<TextBox>(form, "UsbMfg").Text);
+                Assert.Equal("4", Find<ComboBox>(form, "CmbSpeed").Text);
+                Assert.True(Find<ComboBox>(form, "CmbDensity").Enabled);
+                Assert.False(Find<ComboBox>(form, "CmbRS232_baud").Enabled);
+                show.Checked = false;
+                Assert.Equal("", Find<ComboBox>(form, "PrinterModel").Text);
+                Assert.Equal("", Find<TextBox>(form, "UsbMfg").Text);
+                Assert.Equal("PROFILE\r\n", printer.Log("PROFILE"));
+            }
+        }
+
+        [Fact]
+        public void ProfileGroupsFollowDefaultAndTheModel()
+        {
+            using (var form = new Form1())
+            {
+                var function = Find<ComboBox>(form, "CmbPrinterSetting_func");
+                var speed = Find<ComboBox>(form, "CmbSpeed");
+                Find<ComboBox>(form, "PrinterModel").SelectedItem = "LP-300";
+                Assert.Equal(new[] { "", "2", "3", "4", "5" }, speed.Items.Cast<string>().ToArray());
+                Assert.False(speed.Enabled);
+                function.SelectedItem = "FIXED";
+                speed.SelectedItem = "3";
+                Assert.True(speed.Enabled);
+                function.SelectedItem = "DEFAULT";
+                Assert.False(speed.Enabled);
+                Assert.Equal("", speed.Text);
+            }
+        }
+
+        [Fact]
+        public void CalibrateSendsTheDetectOfTheChosenSensor()
+        {
+            using (var printer = new Printer())
+            using (var form = OnPrinter(printer))
+            {
+                var sensor = Find<ComboBox>(form, "ComboBoxSelSensor");
+                var expected = new[] { "GAPDETECT\r\n", "BLINEDETECT\r\n", "GAP 0.12,0\r\nGAP 0,0\r\n", "AUTODETECT\r\n" };
+                for (int i = 0; i < expected.Length; i++)
+                {
+                    sensor.SelectedIndex = i;
+                    Assert.Equal("SET SENSOR_REF AUTO\r\n" + expected[i], Click(printer, form, "ButtonCalib", expected[i]));
+                }
+            }
+        }
+
+        [Fact]
+        public void NetworkSetupSendsStaticOrDhcp()
+        {
+            using (var printer = new Printer())
+            using (var form = OnPrinter(printer))
+            {
+                Find<TextBox>(form, "textBox8").Text = "127.0.0.2";
+                Find<TextBox>(form, "textBox9").Text = "255.0.0.0";
+                Find<TextBox>(form, "textBox10").Text = "127.0.0.1";
+                Assert.Equal("NET IP \"127.0.0.2\",\"255.0.0.0\",\"127.0.0.1\"\r\n", Click(printer, form, "ButtonSetNetwork", "\r\n"));
+                Find<RadioButton>(form, "RadioButtonDynamicIP").Checked = true;
+                Assert.Equal("NET DHCP\r\n", Click(printer, form, "ButtonSetNetwork", "\r\n"));
             }
         }
     }
