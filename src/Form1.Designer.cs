@@ -492,10 +492,9 @@ namespace DiagTool
 			this.ComboBoxLanguage.SelectedIndexChanged += new System.EventHandler(this.ComboBoxLanguage_SelectedIndexChanged);
 			this.Controls.Add(this.groupBoxInterface);
 			this.Controls.Add(this.groupBoxLanguage);
-			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(796, 593);
 			this.Controls.Add(this.tabControl1);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.Name = "Form1";
 			this.Text = "DiagTool";
 			this.tabControl1.ResumeLayout(false);
