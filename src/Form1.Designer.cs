@@ -495,6 +495,7 @@ namespace DiagTool
 			this.ClientSize = new System.Drawing.Size(796, 593);
 			this.Controls.Add(this.tabControl1);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			this.Name = "Form1";
 			this.Text = "DiagTool";
 			this.tabControl1.ResumeLayout(false);
