@@ -67,7 +67,7 @@ namespace PrinterStandIn
                     while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
                     {
                         lock (this)
-                            using (var log = new FileStream(logPath, FileMode.Append))
+                            using (var log = new FileStream(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite))
                                 log.Write(buffer, 0, n);
                         for (int i = 0; i < n; i++)
                         {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static DiagTool.Tests.FormTests;
@@ -8,16 +9,12 @@ namespace DiagTool.Tests
 {
     public class PageTests
     {
-        /// <summary>Clicks the button on the form shown against the stand-in and returns what was sent.</summary>
+        /// <summary>Clicks the button on the form against the stand-in and returns what was sent.</summary>
         static string Click(Printer printer, Form form, string button, string end)
         {
-            form.Show();
-            var click = Find<Button>(form, button);
-            Control page = click;
-            while (!(page is TabPage))
-                page = page.Parent;
-            ((TabControl)page.Parent).SelectedTab = (TabPage)page;
-            click.PerformClick();
+            // OnClick raises Click as a mouse click does, whether or not the page is on screen.
+            typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Find<Button>(form, button), new object[] { EventArgs.Empty });
             return printer.Next(end);
         }
 

@@ -4,6 +4,11 @@ using System.IO;
 using System.Text;
 using System.Threading;
 using PrinterStandIn;
+using Xunit;
+
+// Mono's Windows Forms keeps one UI state for the process, so the forms of two tests must not
+// run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DiagTool.Tests
 {
@@ -34,10 +39,20 @@ namespace DiagTool.Tests
         {
             var watch = Stopwatch.StartNew();
             string log;
-            while (!(log = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(LogPath))).Contains(text)
-                   && watch.ElapsedMilliseconds < 5000)
+            while (!(log = Read()).Contains(text) && watch.ElapsedMilliseconds < 5000)
                 Thread.Sleep(20);
             return log;
+        }
+
+        // Shared for writing, so that the stand-in can append while the test reads.
+        string Read()
+        {
+            using (var file = new FileStream(LogPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                var bytes = new byte[file.Length];
+                file.Read(bytes, 0, bytes.Length);
+                return Encoding.GetEncoding(28591).GetString(bytes);
+            }
         }
 
         int seen;
