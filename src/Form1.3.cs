@@ -147,9 +147,9 @@ namespace DiagTool
                 PrinterModel.Items.Add(PrinterModels[i, 0]);
             EditPassword.Enabled = false;
 
-            foreach (ComboBox List in new ComboBox[] { PrinterModel, CmbPrinterSetting_func, CmbRS232_func, ComboBoxSelSensor, DPICombo, MediaCombo, OrientCombo, GraphicCombo, OrientCombo1, OrientCombo3,
-                CheckDigitCombo3, InterpretationCombo3, InterpretationAboveCombo3, comboBox26, comboBox27, comboBox11, comboBox13,
-                comboBox19, comboBox18, comboBox29 })
+            foreach (ComboBox List in new ComboBox[] { PrinterModel, CmbPrinterSetting_func, CmbRS232_func, ComboBoxSelSensor,
+                DPICombo, MediaCombo, OrientCombo, GraphicCombo, OrientCombo1, OrientCombo3, CheckDigitCombo3, InterpretationCombo3,
+                InterpretationAboveCombo3, comboBox26, comboBox27, comboBox11, comboBox13, comboBox19, comboBox18, comboBox29 })
                 List.SelectedIndex = 0;
             SendProfile.Enabled = false;
         }
