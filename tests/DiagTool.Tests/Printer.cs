@@ -60,7 +60,7 @@ namespace DiagTool.Tests
         /// <summary>What the log gained since the last call, once that ends with end.</summary>
         public string Next(string end)
         {
-            string log = Log(end);
+            string log;
             var watch = Stopwatch.StartNew();
             while (!(log = Log(end)).Substring(seen).EndsWith(end) && watch.ElapsedMilliseconds < 5000)
                 Thread.Sleep(20);
