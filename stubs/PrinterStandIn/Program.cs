@@ -2,7 +2,8 @@
 // 127.0.0.1, appends every byte it receives to a log, and answers from a reply table the queries
 // the printer answers: an "OUT " line with its value and CRLF, any other known line with one frame
 // {len|value}, or a frame an item and then {0|} where the value lists items separated by ';'.
-// A "DIAGNOSTIC REPORT" line the table lacks gets {0|}; commands get no answer.
+// A "DIAGNOSTIC REPORT" line the table lacks gets {0|}; commands get no answer. A DIAGNOSTIC PASSWORD
+// "<new>" line gets one frame and sets the password that DIAGNOSTIC REPORT PASSWORD answers.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -91,6 +92,11 @@ namespace PrinterStandIn
         string Answer(string line)
         {
             string value;
+            if (line.StartsWith("DIAGNOSTIC PASSWORD \"") && line.EndsWith("\""))
+            {
+                replies["DIAGNOSTIC REPORT PASSWORD"] = line.Substring(21, line.Length - 22);
+                return Frame("OK");
+            }
             if (!replies.TryGetValue(line, out value))
                 return line.StartsWith("DIAGNOSTIC REPORT") ? "{0|}" : "";
             if (line.StartsWith("OUT "))

@@ -122,6 +122,20 @@ namespace DiagTool.Tests
         }
 
         [Fact]
+        public void ANewPasswordIsReadBack()
+        {
+            using (var printer = new Printer())
+            {
+                object o = "9876";
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)SET_PRINTER_PASSWORD, ref o, 0));
+                Assert.EndsWith("DIAGNOSTIC PASSWORD \"9876\"\r\n", printer.Log("9876"));
+                o = new char[0];
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_PRINTER_PASSWORD, ref o, 0));
+                Assert.Equal("9876", new string((char[])o).TrimEnd('\0'));
+            }
+        }
+
+        [Fact]
         public void ErrorsComeBackAsTheirCodes()
         {
             string empty = Path.GetTempFileName();
