@@ -40,6 +40,7 @@ namespace DiagTool
         NetComm Net = new NetComm();
         Task<int> DeviceRead;
         byte[] DeviceByte = new byte[1];
+        FileStream DeviceFile;
 
         /// <summary>
         /// Opens the port of the interface with its settings; the handle stands for the socket,
@@ -77,7 +78,13 @@ namespace DiagTool
                             int Lpt = Array.IndexOf(new Language().LPTStr, LPTName);
                             Device = Lpt < 0 ? LPTName : "/dev/lp" + Lpt;
                         }
-                        port = new FileStream(Device, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+                        // A device whose timed-out read is still pending stays open, so that read serves this command.
+                        if (DeviceRead == null || DeviceFile.Name != Path.GetFullPath(Device))
+                        {
+                            DeviceRead = null;
+                            DeviceFile = new FileStream(Device, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+                        }
+                        port = DeviceFile;
                         break;
                 }
             }
@@ -87,7 +94,6 @@ namespace DiagTool
             }
             if (port == null)
                 return (IntPtr)(-1);
-            DeviceRead = null;
             return GCHandle.ToIntPtr(GCHandle.Alloc(port));
         }
 
@@ -98,7 +104,7 @@ namespace DiagTool
             GCHandle Port = GCHandle.FromIntPtr(handle);
             if (Port.Target is Socket)
                 Net.CloseNetPort((Socket)Port.Target);
-            else
+            else if (Port.Target != DeviceFile || DeviceRead == null)
                 ((IDisposable)Port.Target).Dispose();
             Port.Free();
         }
@@ -154,7 +160,8 @@ namespace DiagTool
                     c[0] = (char)((SerialPort)port).ReadByte();
                     return true;
                 }
-                // A device read that times out stays pending and serves the next call.
+                // A device read that times out stays pending and serves the next call, on this
+                // port or, as the port is kept open, the next one.
                 if (DeviceRead == null)
                     DeviceRead = ((Stream)port).ReadAsync(DeviceByte, 0, 1);
                 if (!DeviceRead.Wait(5000))

@@ -161,24 +161,48 @@ namespace DiagTool.Tests
             Assert.Equal(0f, Parser.atof(new char[0]));
         }
 
+        const int USB = (int)Form1._eInterface.INTERFACE_USB;
+
+        /// <summary>A pty joined to the stand-in by socat, as the README does; the parser reads it as its USB device.</summary>
+        static Process Pty(Printer printer, Parser parser)
+        {
+            parser.USBDevice = Path.Combine(Path.GetTempPath(), "prn-usb-" + printer.Port);
+            var socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + parser.USBDevice + ",raw,echo=0 TCP:127.0.0.1:" + printer.Port) { UseShellExecute = false });
+            for (int i = 0; i < 100 && !File.Exists(parser.USBDevice); i++)
+                Thread.Sleep(50);
+            return socat;
+        }
+
         [Fact]
         public void AUsbDevicePathReachesThePrinter()
         {
             using (var printer = new Printer())
             {
-                string device = Path.Combine(Path.GetTempPath(), "prn-usb-" + printer.Port);
-                var socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + device + ",raw,echo=0 TCP:127.0.0.1:" + printer.Port) { UseShellExecute = false });
-                for (int i = 0; i < 100 && !File.Exists(device); i++)
-                    Thread.Sleep(50);
                 var parser = printer.Parser();
-                parser.USBDevice = device;
+                var socat = Pty(printer, parser);
                 var clock = new Parser._RTCArray();
                 object o = clock;
-                Assert.Equal(0, parser.PrinterCommand((int)Form1._eInterface.INTERFACE_USB, (int)READ_PRINTER_TIME, ref o, 0));
+                Assert.Equal(0, parser.PrinterCommand(USB, (int)READ_PRINTER_TIME, ref o, 0));
                 Assert.Equal(45, clock.Second);
                 Assert.StartsWith("DIAGNOSTIC INTERFACE USB\r\n", printer.Log("SECOND"));
-                if (!socat.WaitForExit(5000))
-                    socat.Kill();
+                socat.Kill();
+            }
+        }
+
+        [Fact]
+        public void AnUnansweredDeviceQueryLeavesTheNextAnswerWhole()
+        {
+            using (var printer = new Printer())
+            {
+                var parser = printer.Parser();
+                var socat = Pty(printer, parser);
+                object d = "";
+                Assert.Equal((int)Form1._eErrorMsg.RECEIVE_ERROR, parser.send_command(USB, "~!T\r\n", ref d));
+                var clock = new Parser._RTCArray();
+                object o = clock;
+                Assert.Equal(0, parser.PrinterCommand(USB, (int)READ_PRINTER_TIME, ref o, 0));
+                Assert.Equal(new[] { 2026, 12, 13, 15, 30, 45 }, new[] { clock.Year, clock.Month, clock.Date, clock.Hour, clock.Minute, clock.Second });
+                socat.Kill();
             }
         }
     }
