@@ -103,7 +103,8 @@ namespace DiagTool.Tests
                 Assert.Contains("\r\nX72,300,36,300,72\r\nP1", Click(printer, form, "EPLButton4", "P1\r\n"));
             }
         }
-            [Fact]
+
+        [Fact]
         public void ProfileSendsTheFilledFieldsOnly()
         {
             using (var printer = new Printer())

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using Xunit;
@@ -132,6 +133,74 @@ namespace DiagTool.Tests
                 o = new char[0];
                 Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_PRINTER_PASSWORD, ref o, 0));
                 Assert.Equal("9876", new string((char[])o).TrimEnd('\0'));
+            }
+        }
+
+        [Fact]
+        public void OneCommandSendersSendTheirCommand()
+        {
+            using (var printer = new Printer())
+            {
+                var sends = new (Form1._eCommnadNum, object, string)[]
+                {
+                    (SET_PRINTER_DEFAULT, null, "INITIALPRINTER\r\n"),
+                    (SET_PRINTER_DUMP, new Parser._DumpTextData { Mode = 1, FileName = "DUMP1.TXT" }, "DUMP_TEXT SAVE 1000,E,\"DUMP1.TXT\","),
+                    (SET_PRINTER_SELFTEST, null, "SELFTEST\r\n"),
+                    (SET_PRINTER_RESET, null, "\x1B!R"),
+                    (IGNORE_AUTOBAS, null, "\x1B!C"),
+                    (QUIT_LINE_MODE, null, "\x1BZ\r\n"),
+                    (SET_PRINTER_TIME, new Parser._RTCArray { Year = 2027, Month = 1, Date = 2, Hour = 3, Minute = 4, Second = 5 },
+                        "@YEAR = \"27\"\r\n@MONTH = \"1\"\r\n@DATE = \"2\"\r\n@HOUR = \"3\"\r\n@MINUTE = \"4\"\r\n@SECOND = \"5\"\r\n"),
+                    (NAME_SETUP, new Parser._NetData { PrinterName = "SHIPPING".ToCharArray() }, "NET NAME \"SHIPPING\"\r\n"),
+                    (PRINT_TEST_FORM, new Parser._PrinterTest { PaperWidth = 800, PaperHeight = 480, PrinterMMDot = 8 },
+                        "CLS\r\nDIRECTION 0,0\r\nBOX 16,16,784,464,4\r\nBARCODE  108,32,\"39\",60,1,90,2,4,\"1234567890\"\r\n" +
+                        "TEXT  124,32,\"0\",0,32,32,\"TEST\"\r\nPRINT 1\r\n"),
+                };
+                foreach (var (command, data, sent) in sends)
+                {
+                    object o = data;
+                    Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)command, ref o, 0));
+                    Assert.Equal(sent, printer.Next(sent));
+                }
+            }
+        }
+
+        [Fact]
+        public void SensorModeAndValuesAreReadBack()
+        {
+            using (var printer = new Printer())
+            {
+                var mode = new Parser._SensorCalib();
+                object o = mode;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_SENSOR_MODE, ref o, 0));
+                Assert.Equal(new[] { 0, 3, 50 }, new[] { mode.MediaType, mode.Intension, mode.Reference });
+
+                var gap = new Parser._ReadSensorValue { MediaType = 0, Value = new int[8] };
+                o = gap;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_SENSOR_VALUE, ref o, 0));
+                Assert.Equal(new[] { 120, 118, 35, 122 }, gap.Value.Take(gap.ItemTotal));
+                var blackMark = new Parser._ReadSensorValue { MediaType = 1, Value = new int[8] };
+                o = blackMark;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_SENSOR_VALUE, ref o, 0));
+                Assert.Equal(new[] { 200, 60, 198 }, blackMark.Value.Take(blackMark.ItemTotal));
+            }
+        }
+
+        [Fact]
+        public void AFileIsLoadedAndADeviceFormatted()
+        {
+            using (var printer = new Printer())
+            {
+                var file = new Parser._LoadFile { FileName = "LABEL1.PRN", FileData = new char[1024], FileMaxLen = 1024 };
+                object o = file;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)LOAD_FILE, ref o, 0));
+                Assert.Equal("SIZE 100 mm,60 mm\r\nCLS\r\nPRINT 1\r\n", new string(file.FileData));
+                Assert.Equal(33, file.FileLen);
+                Assert.Equal("\r\nDIAGNOSTIC FILE \"LABEL1.PRN\"\r\n\r\n", printer.Next("\r\n\r\n"));
+
+                o = 1;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)FORMAT_DECIVE, ref o, 0));
+                Assert.Equal("KILL F,\"*.*\"\r\n", printer.Next("KILL F,\"*.*\"\r\n"));
             }
         }
 
