@@ -1116,6 +1116,7 @@ namespace DiagTool
                 }
             }
 
+            ClosePort(InterFace, handle);
             return result;
         }
     }

@@ -84,7 +84,7 @@ namespace DiagTool
 				ClosePort(InterFace, IntPtrPort);
 				return 3;
 			}
-			// The port is closed only on the failure paths. On success it is left open.
+			ClosePort(InterFace, IntPtrPort);
 			return 0;
 		}
 
@@ -203,8 +203,7 @@ o------------>FileName/FileData
 
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
-				// A failed send returns 2 without closing the port. The same early return appears
-				// in the single-command senders below.
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -223,6 +222,7 @@ o------------>FileName/FileData
 			}
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -239,6 +239,7 @@ o------------>FileName/FileData
 			}
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -257,6 +258,7 @@ o------------>FileName/FileData
 
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -375,6 +377,7 @@ o------------>FileName/FileData
 
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -393,6 +396,7 @@ o------------>FileName/FileData
 
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -413,6 +417,7 @@ o------------>FileName/FileData
 
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -440,6 +445,7 @@ o------------>FileName/FileData
 
 			if (!SendCmd(IntPtrPort, InterFace, sendArray, (UInt32)sendArray.Length, true))
 			{
+				ClosePort(InterFace, IntPtrPort);
 				return 2;
 			}
 			ClosePort(InterFace, IntPtrPort);
@@ -815,7 +821,7 @@ o------------>FileName/FileData
 				char[] recvbuf = new char[SEND_BLOCK];
 				if (!ReadCmdToken(IntPtrPort, InterFace, ref recvbuf, recvbuf.Length, ref rdlen))
 				{
-					// A read failure returns 3 without closing the port.
+					ClosePort(InterFace, IntPtrPort);
 					return 3;
 				}
 				if (rdlen == 0)
@@ -1199,8 +1205,7 @@ o------------>FileName/FileData
 		}
 
 		/// <summary>
-		/// Sends the profile text from o through SetPrinterConfig1 and returns its code. The port
-		/// is not closed here.
+		/// Sends the profile text from o through SetPrinterConfig1 and returns its code.
 		/// </summary>
 		private int SetPrintTCF(int InterFace, ref object o)
 		{
@@ -1214,6 +1219,7 @@ o------------>FileName/FileData
 
 			int ret_code = 0;
 			ret_code = SetPrinterConfig1(IntPtrPort, InterFace, data.ToCharArray());
+			ClosePort(InterFace, IntPtrPort);
 			return ret_code;
 		}
 

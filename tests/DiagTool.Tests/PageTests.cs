@@ -123,6 +123,7 @@ namespace DiagTool.Tests
                 Assert.True(send.Enabled);
                 Assert.Equal("MODEL = LP-200\r\nOEM MODEL NAME = Shipping\r\nPRINTER SETTING = FIXED\r\nSPEED = 4\r\nDENSITY = 8\r\n" +
                     "RS232 SETTING = DEFAULT\r\nLINE MODE = ON\r\nPASSWORD = 1234\r\n", Click(printer, form, "SendProfile", "PASSWORD = 1234\r\n"));
+                Assert.False(printer.Connected());
                 Assert.False(send.Enabled);
             }
         }

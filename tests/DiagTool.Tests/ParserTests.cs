@@ -50,6 +50,7 @@ namespace DiagTool.Tests
                 // Setting page 1 writes the same indexes back through Language's tables.
                 Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)SET_PRINTER_CONFIG, ref o, 1));
                 Assert.EndsWith("SET COM1 96,None,8,1\r\n", printer.Log("SET COM1"));
+                Assert.False(printer.Connected());
             }
         }
 
@@ -130,6 +131,7 @@ namespace DiagTool.Tests
                 object o = "9876";
                 Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)SET_PRINTER_PASSWORD, ref o, 0));
                 Assert.EndsWith("DIAGNOSTIC PASSWORD \"9876\"\r\n", printer.Log("9876"));
+                Assert.False(printer.Connected());
                 o = new char[0];
                 Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)READ_PRINTER_PASSWORD, ref o, 0));
                 Assert.Equal("9876", new string((char[])o).TrimEnd('\0'));

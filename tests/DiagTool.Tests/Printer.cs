@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
 using System.Text;
 using System.Threading;
 using PrinterStandIn;
@@ -53,6 +55,13 @@ namespace DiagTool.Tests
                 file.Read(bytes, 0, bytes.Length);
                 return Encoding.GetEncoding(28591).GetString(bytes);
             }
+        }
+
+        /// <summary>Whether the program still holds a connection to the stand-in open.</summary>
+        public bool Connected()
+        {
+            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                .Any(c => c.RemoteEndPoint.Port == Port && c.State == TcpState.Established);
         }
 
         int seen;
