@@ -273,7 +273,7 @@ namespace DiagTool
 		/// at index 4 here and "9600" at index 3 there. Keep the two tables in step when adding a
 		/// rate.
 		/// </summary>
-		public string[] BaudRateSetTable = new string[] { "0", "12", "24", "48", "96", "19", "38", "56", "115" };
+		public string[] BaudRateSetTable = new string[] { "0", "12", "24", "48", "96", "19", "38", "57", "115" };
 
 		/// <summary>
 		/// Entries are the data-bit counts as text. An entry's position, not its text, is the

@@ -408,6 +408,7 @@ namespace DiagTool
 
             int vLen = 0;
             nByte = 0;
+            bool EndOfLine = false;
             while (ReadByte(iHandle, InterFace, ref c))
             {
                 if (c[0] != '\r') //CR
@@ -415,6 +416,7 @@ namespace DiagTool
                     if (c[0] == '\n')
                     {
                         Array.Resize(ref TmpBuf, vLen);
+                        EndOfLine = true;
                         break;
                     }
                     else
@@ -427,6 +429,8 @@ namespace DiagTool
                     }
                 }
             }
+            if (!EndOfLine)
+                return false;
 
             for (int sz = 0; sz < nByte; sz++)
                 pData[sz] = TmpBuf[sz];

@@ -221,6 +221,7 @@ namespace DiagTool
                     pCmdBuffer = new char[SEND_BLOCK];
                     if (!ReadCmdLine(hPrinter, InterFace, ref pCmdBuffer, ref pCmdReadCount))
                     {
+                        wrc = 3;
                         goto ReadingFail;
                     }
                     pc.Serial = new byte[SEND_BLOCK];

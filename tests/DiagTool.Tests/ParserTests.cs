@@ -35,6 +35,16 @@ namespace DiagTool.Tests
                 Assert.Equal(100, Globol.n_progress);
                 Assert.StartsWith("DIAGNOSTIC INTERFACE NET\r\nDIAGNOSTIC REPORT EDITION\r\n", printer.Log("CONINTEN"));
             }
+
+            // A serial number line that never comes fails the read.
+            string table = Path.GetTempFileName();
+            File.WriteAllLines(table, File.ReadAllLines(Replies).Where(line => !line.StartsWith("OUT _SERIAL$")));
+            using (var printer = new Printer(table))
+            {
+                object o = new Parser._PrinterConfig();
+                Assert.Equal((int)Form1._eErrorMsg.RECEIVE_ERROR, printer.Parser().PrinterCommand(NET, (int)READ_PRINTER_CONFIG, ref o, 1));
+            }
+            File.Delete(table);
         }
 
         [Fact]
@@ -51,6 +61,10 @@ namespace DiagTool.Tests
                 Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)SET_PRINTER_CONFIG, ref o, 1));
                 Assert.EndsWith("SET COM1 96,None,8,1\r\n", printer.Log("SET COM1"));
                 Assert.False(printer.Connected());
+                config.BaudRate = 7;
+                o = config;
+                Assert.Equal(0, printer.Parser().PrinterCommand(NET, (int)SET_PRINTER_CONFIG, ref o, 1));
+                Assert.EndsWith("SET COM1 57,None,8,1\r\n", printer.Log("SET COM1 57"));
             }
         }
 
