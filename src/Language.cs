@@ -370,8 +370,8 @@ namespace DiagTool
 				"繁體中文",		// zh-TW
 				"简体中文",	// zh-CN        
 				"日本語",	// Japanese		
-				"Espanhol",   // Spanish
-				"Portugués",  // Portuguese
+				"Español",   // Spanish
+				"Português",  // Portuguese
 				"Deutsch",   // Deutsch
 				"Français",   // French
 				"Italiano",   // Italiano

@@ -30,18 +30,18 @@ namespace DiagTool
             float wcount = 0;
             int nInterface = (int)o;
             string tempStr;
-            int wtotal = 0;
+            int wtotal = 3;
 
             // wtotal is the number of progress steps this run will count. It must match the number
             // of wcount++ calls on the path taken, or the progress figure ends short of 100 or
-            // goes past it.
+            // goes past it. Every group takes the reprint and the two shift steps.
             if (nInterface == 1)
             {
                 wtotal = 32;
             }
             else if (nInterface == 2)
             {
-                wtotal = 4;
+                wtotal = 7;
             }
 
             // An IntPtr of -1 means the open failed. Nothing has been written into pc yet, so the
@@ -88,13 +88,13 @@ namespace DiagTool
                     wtotal += 5;
                 }
                 // For 105 the WiFi path queries ISWIFI, SSID, WPA, WEP, key index, IP, mask and
-                // gateway once for the built-in module and again for the external one, 17 steps in
+                // gateway once for the built-in module and again for the external one, 16 steps in
                 // all. Bluetooth adds ISBT, PIN and name.
                 if (pc.Edition >= 105)
                 {
                     if (nInterface == 3)
                     {
-                        wtotal += 17;
+                        wtotal += 16;
                     }
                     else if (nInterface == 4)
                     {
@@ -114,7 +114,7 @@ namespace DiagTool
                 {
                     if (nInterface == 3)
                     {
-                        wtotal += 5;
+                        wtotal += 3;
                     }
                     else if (nInterface == 4)
                     {
